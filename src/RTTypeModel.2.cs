@@ -1,0 +1,507 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using UnityEngine;
+using Battlehub.RTSaveLoad.PersistentObjects;
+
+public sealed partial class RTTypeModel : TypeModel
+{
+    /// <summary>
+    /// Deserializes a PersistentGUISkin one field at a time. A null value is allowed: the instance
+    /// is created on the first field seen, or after the loop if the message is empty. The method
+    /// always returns a non-null skin.
+    /// </summary>
+    private static Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin Read(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin value, global::ProtoBuf.ProtoReader source)
+	{
+		int field;
+		while((field = source.ReadFieldHeader()) > 0) switch (field) {
+			case 1: {
+				// The skin is created and registered through NoteObject before any nested style is
+				// read. This lets reference-tracked objects further down the stream point back to
+				// this instance. If the nested read ran first, those back-references would have
+				// nothing to resolve to.
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				// The style is read as a tracked net object (AsReference), so styles shared
+				// between slots come back as one instance. UseConstructor builds new styles
+				// through their constructor. The existing value.box is passed in so it can be
+				// reused or merged into.
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.box, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				// A null result leaves the current field value alone instead of clearing it.
+				if((tmp!=null)) value.box = tmp;}
+				continue;
+			case 2: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.button, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.button = tmp;}
+				continue;
+			case 3: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				// Field 3 is a repeated sub-message with one header per element, not a packed
+				// list. The loop below keeps reading for as long as the next header carries the
+				// same field number.
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle[] arr = value.customStyles;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle[] newArr;
+				var list = new List<Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle>();
+				// The current field number is captured so that TryReadFieldHeader consumes only
+				// consecutive headers of this same field. Any other header ends the loop and is
+				// handled by the outer switch.
+				int field2 = source.FieldNumber;
+				do {
+					// Each style is length-prefixed. StartSubItem and EndSubItem bound the nested
+					// read, so a style cannot consume bytes that belong to the skin.
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					list.Add(item);
+				} while (source.TryReadFieldHeader(field2));
+				// New items are appended to any existing array rather than replacing it. The same
+				// applies when field 3 appears in several separate runs within the stream. For
+				// example, 2 existing styles plus 3 read here give an array of 5, with the old
+				// entries first.
+				int oldLen = arr == null?0:arr.Length;
+				newArr = new Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle[oldLen + list.Count];
+				// Copying is skipped when there were no earlier items. This also covers the case
+				// where arr is null.
+				if(oldLen!=0) arr.CopyTo(newArr, 0);
+				list.CopyTo(newArr, oldLen);
+				arr = newArr;
+				// newArr is never null here, so customStyles is always replaced by the combined
+				// array.
+				if((arr!=null)) value.customStyles = arr;}
+				continue;
+			case 4: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				// The font field is a plain 64-bit value read as a varint, and it overwrites any
+				// previous value. A repeated field 4 keeps the last value read.
+				long tmp = source.ReadInt64();
+				value.font = tmp;}
+				continue;
+			case 5: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.horizontalScrollbar, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.horizontalScrollbar = tmp;}
+				continue;
+			case 6: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.horizontalScrollbarLeftButton, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.horizontalScrollbarLeftButton = tmp;}
+				continue;
+			case 7: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.horizontalScrollbarRightButton, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.horizontalScrollbarRightButton = tmp;}
+				continue;
+			case 8: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.horizontalScrollbarThumb, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.horizontalScrollbarThumb = tmp;}
+				continue;
+			case 9: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.horizontalSlider, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.horizontalSlider = tmp;}
+				continue;
+			case 10: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.horizontalSliderThumb, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.horizontalSliderThumb = tmp;}
+				continue;
+			case 11: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.label, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.label = tmp;}
+				continue;
+			case 12: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.scrollView, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.scrollView = tmp;}
+				continue;
+			case 13: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.textArea, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.textArea = tmp;}
+				continue;
+			case 14: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.textField, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.textField = tmp;}
+				continue;
+			case 15: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.toggle, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.toggle = tmp;}
+				continue;
+			case 16: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.verticalScrollbar, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.verticalScrollbar = tmp;}
+				continue;
+			case 17: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.verticalScrollbarDownButton, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.verticalScrollbarDownButton = tmp;}
+				continue;
+			case 18: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.verticalScrollbarThumb, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.verticalScrollbarThumb = tmp;}
+				continue;
+			case 19: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.verticalScrollbarUpButton, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.verticalScrollbarUpButton = tmp;}
+				continue;
+			case 20: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.verticalSlider, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.verticalSlider = tmp;}
+				continue;
+			case 21: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.verticalSliderThumb, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.verticalSliderThumb = tmp;}
+				continue;
+			case 22: {
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle tmp = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) global::ProtoBuf.BclHelpers.ReadNetObject(value.window, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference | global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if((tmp!=null)) value.window = tmp;}
+				continue;
+
+				// Unknown field numbers are skipped, which lets data written with extra fields
+				// still load. The skin is still created first, so a message made only of unknown
+				// fields yields an empty instance rather than null.
+				default:
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				source.SkipField(); break;
+		}
+		// Reached when the stream holds no fields at all. A default instance is created and
+		// registered so that callers never receive null.
+		if(value==null){
+			var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin();
+			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+			value =_val;
+		}
+		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin) value;
+	}
+    /// <summary>
+    /// This type has no serialized members, so nothing is written beyond the type check. An exact
+    /// type match is required. A derived instance throws instead of being silently written as its
+    /// base, which would lose its extra data.
+    /// </summary>
+    private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour value, global::ProtoBuf.ProtoWriter dest)
+	{
+		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour), ((object)value).GetType());
+	}
+    /// <summary>
+    /// All fields are skipped, so the result is always a default-constructed instance, or the
+    /// passed-in value unchanged. The instance is still registered with NoteObject to keep
+    /// reference tracking consistent.
+    /// </summary>
+    private static Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour Read(Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour value, global::ProtoBuf.ProtoReader source)
+	{
+		int field;
+		while((field = source.ReadFieldHeader()) > 0) switch (field) {
+
+				default:
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				source.SkipField(); break;
+		}
+		if(value==null){
+			var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour();
+			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+			value =_val;
+		}
+		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour) value;
+	}
+    /// <summary>
+    /// No members are serialized for this type. Only the exact runtime type is accepted, and any
+    /// subclass throws.
+    /// </summary>
+    private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest value, global::ProtoBuf.ProtoWriter dest)
+	{
+		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest), ((object)value).GetType());
+	}
+    /// <summary>
+    /// Every field in the stream is skipped. The returned object is the given value or a fresh
+    /// default instance.
+    /// </summary>
+    private static Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest Read(Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest value, global::ProtoBuf.ProtoReader source)
+	{
+		int field;
+		while((field = source.ReadFieldHeader()) > 0) switch (field) {
+
+				default:
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				source.SkipField(); break;
+		}
+		if(value==null){
+			var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest();
+			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+			value =_val;
+		}
+		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest) value;
+	}
+    /// <summary>
+    /// No members are serialized for this type. Only the exact runtime type is accepted, and any
+    /// subclass throws.
+    /// </summary>
+    private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle value, global::ProtoBuf.ProtoWriter dest)
+	{
+		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle), ((object)value).GetType());
+	}
+    /// <summary>
+    /// Every field in the stream is skipped. The returned object is the given value or a fresh
+    /// default instance.
+    /// </summary>
+    private static Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle Read(Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle value, global::ProtoBuf.ProtoReader source)
+	{
+		int field;
+		while((field = source.ReadFieldHeader()) > 0) switch (field) {
+
+				default:
+				if(value==null){
+					var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle();
+					global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+					value =_val;
+				}
+				source.SkipField(); break;
+		}
+		if(value==null){
+			var _val = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle();
+			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
+			value =_val;
+		}
+		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle) value;
+	}
+    /// <summary>
+    /// Writes trigger settings and omits any member equal to its default, so a reader must treat
+    /// missing fields as those defaults. An exact type match is required.
+    /// </summary>
+    private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule value, global::ProtoBuf.ProtoWriter dest)
+	{
+		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule), ((object)value).GetType());
+		// Colliders are written as repeated varints, each with its own field-1 header, not as a
+		// packed block. A null or empty array writes nothing, and both read back as no colliders.
+		long[] tmp = value.colliders;
+		
+		if(tmp!=null) {
+			for(int i=0; i<tmp.Length; i++) {
+				// Each 64-bit value is encoded as a varint. Negative values always take the full
+				// ten bytes.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(tmp[i], dest);
+			}
+		}
+		
+		bool enabled = value.enabled;
+		// Only true is written. False is the default and is left out of the stream.
+		if(enabled) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(enabled, dest);
+		}
+		
+		UnityEngine.ParticleSystemOverlapAction enter = value.enter;
+		// Ignore is the default and is not written. Only Kill and Callback reach the stream, as 1
+		// and 2.
+		if(enter!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+			var tmp2 = enter;
+			switch(tmp2)
+			{
+				case UnityEngine.ParticleSystemOverlapAction.Ignore:
+					// These numbers form the stored format and must stay fixed. Renumbering them
+					// would change how previously saved data is read.
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Kill:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Callback:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					break;
+				// A value outside the three known actions throws rather than writing a number the
+				// reader could not map back.
+				default:
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, enter);
+					break;
+			}
+		}
+		
+		UnityEngine.ParticleSystemOverlapAction exit = value.exit;
+		// Same default-omission and numbering as enter, under field 4.
+		if(exit!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+			var tmp2 = exit;
+			switch(tmp2)
+			{
+				case UnityEngine.ParticleSystemOverlapAction.Ignore:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Kill:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Callback:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					break;
+				default:
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, exit);
+					break;
+			}
+		}
+		
+		UnityEngine.ParticleSystemOverlapAction inside = value.inside;
+		// Same default-omission and numbering as enter, under field 5.
+		if(inside!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+			var tmp2 = inside;
+			switch(tmp2)
+			{
+				case UnityEngine.ParticleSystemOverlapAction.Ignore:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Kill:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Callback:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					break;
+				default:
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, inside);
+					break;
+			}
+		}
+		
+		UnityEngine.ParticleSystemOverlapAction outside = value.outside;
+		// Same default-omission and numbering as enter, under field 6.
+		if(outside!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+			var tmp2 = outside;
+			switch(tmp2)
+			{
+				case UnityEngine.ParticleSystemOverlapAction.Ignore:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Kill:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					break;
+				case UnityEngine.ParticleSystemOverlapAction.Callback:
+					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					break;
+				default:
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, outside);
+					break;
+			}
+		}
+		
+		float radiusScale = value.radiusScale;
+		// A zero scale is omitted, and negative zero compares equal to 0F, so it is omitted too.
+		// Either way the reader sees 0 by default.
+		if(radiusScale!=0F) {
+			// Fixed32 stores the float as exactly 4 bytes with no varint encoding, so every stored
+			// scale costs 4 bytes plus the header.
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
+			global::ProtoBuf.ProtoWriter.WriteSingle(radiusScale, dest);
+		}
+	}
+}
