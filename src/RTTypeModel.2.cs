@@ -504,4 +504,123 @@ public sealed partial class RTTypeModel : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteSingle(radiusScale, dest);
 		}
 	}
+    /// <summary>
+    /// Mirror of the trigger writer. Colliders read here are appended to those the target holds, and
+    /// an overlap action other than 0, 1 or 2 throws.
+    /// </summary>
+	private static Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule Read(Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule value, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+				case 1:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					long[] colliders = value.colliders;
+					List<long> list = new List<long>();
+					int arraySize = source.FieldNumber;
+					do { list.Add(source.ReadInt64()); }
+					while (source.TryReadFieldHeader(arraySize));
+					arraySize = colliders == null ? 0 : colliders.Length;
+					long[] array = new long[arraySize + list.Count];
+					if (arraySize != 0) { colliders.CopyTo(array, 0); }
+					list.CopyTo(array, arraySize);
+					value.colliders = array;
+					break;
+				case 2:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					bool flag = source.ReadBoolean();
+					value.enabled = flag;
+					break;
+				case 3:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					int num3 = source.ReadInt32();
+					switch (num3)
+					{
+						case 0:
+							value.enter = UnityEngine.ParticleSystemOverlapAction.Ignore;
+							break;
+						case 1:
+							value.enter = UnityEngine.ParticleSystemOverlapAction.Kill;
+							break;
+						case 2:
+							value.enter = UnityEngine.ParticleSystemOverlapAction.Callback;
+							break;
+						default:
+							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num3);
+							break;
+					}
+					break;
+				case 4:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					int num4 = source.ReadInt32();
+					switch (num4)
+					{
+						case 0:
+							value.exit = UnityEngine.ParticleSystemOverlapAction.Ignore;
+							break;
+						case 1:
+							value.exit = UnityEngine.ParticleSystemOverlapAction.Kill;
+							break;
+						case 2:
+							value.exit = UnityEngine.ParticleSystemOverlapAction.Callback;
+							break;
+						default:
+							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num4);
+							break;
+					}
+					break;
+				case 5:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					int num5 = source.ReadInt32();
+					switch (num5)
+					{
+						case 0:
+							value.inside = UnityEngine.ParticleSystemOverlapAction.Ignore;
+							break;
+						case 1:
+							value.inside = UnityEngine.ParticleSystemOverlapAction.Kill;
+							break;
+						case 2:
+							value.inside = UnityEngine.ParticleSystemOverlapAction.Callback;
+							break;
+						default:
+							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num5);
+							break;
+					}
+					break;
+				case 6:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					int num6 = source.ReadInt32();
+					switch (num6)
+					{
+						case 0:
+							value.outside = UnityEngine.ParticleSystemOverlapAction.Ignore;
+							break;
+						case 1:
+							value.outside = UnityEngine.ParticleSystemOverlapAction.Kill;
+							break;
+						case 2:
+							value.outside = UnityEngine.ParticleSystemOverlapAction.Callback;
+							break;
+						default:
+							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num6);
+							break;
+					}
+					break;
+				case 7:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					float num0 = source.ReadSingle();
+					value.radiusScale = num0;
+					break;
+				default:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
+		return value;
+	}
 }

@@ -1159,4 +1159,26 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         // count.
         knownTypes.Add(typeof(UnityEngine.Events.PersistentListenerMode), 1011);
     }
+
+    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
+
+    protected override int GetKeyImpl(System.Type key) {
+        int value;
+        return knownTypes.TryGetValue(key, out value) ? value : -1;
+    }
+
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+        switch (key) {
+            case 257: Write((Battlehub.RTSaveLoad.PersistentData)value, dest); return;
+            case 258: Write((Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentAnimationCurve[]>)value, dest); return;
+        }
+    }
+
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+        switch (key) {
+            case 257: return Read((Battlehub.RTSaveLoad.PersistentData)value, source);
+            case 258: return Read((Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentAnimationCurve[]>)value, source);
+        }
+        return null;
+    }
 }
