@@ -168,8 +168,6 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			// A bare PersistentData passes this check and writes nothing, so it reads back as a new
-			// PersistentData.
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentData), value.GetType());
 			return;
 		}
