@@ -535,79 +535,19 @@ public sealed partial class RTTypeModel : TypeModel
 					break;
 				case 3:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
-					int num3 = source.ReadInt32();
-					switch (num3)
-					{
-						case 0:
-							value.enter = UnityEngine.ParticleSystemOverlapAction.Ignore;
-							break;
-						case 1:
-							value.enter = UnityEngine.ParticleSystemOverlapAction.Kill;
-							break;
-						case 2:
-							value.enter = UnityEngine.ParticleSystemOverlapAction.Callback;
-							break;
-						default:
-							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num3);
-							break;
-					}
+					value.enter = ReadOverlapAction(source);
 					break;
 				case 4:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
-					int num4 = source.ReadInt32();
-					switch (num4)
-					{
-						case 0:
-							value.exit = UnityEngine.ParticleSystemOverlapAction.Ignore;
-							break;
-						case 1:
-							value.exit = UnityEngine.ParticleSystemOverlapAction.Kill;
-							break;
-						case 2:
-							value.exit = UnityEngine.ParticleSystemOverlapAction.Callback;
-							break;
-						default:
-							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num4);
-							break;
-					}
+					value.exit = ReadOverlapAction(source);
 					break;
 				case 5:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
-					int num5 = source.ReadInt32();
-					switch (num5)
-					{
-						case 0:
-							value.inside = UnityEngine.ParticleSystemOverlapAction.Ignore;
-							break;
-						case 1:
-							value.inside = UnityEngine.ParticleSystemOverlapAction.Kill;
-							break;
-						case 2:
-							value.inside = UnityEngine.ParticleSystemOverlapAction.Callback;
-							break;
-						default:
-							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num5);
-							break;
-					}
+					value.inside = ReadOverlapAction(source);
 					break;
 				case 6:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
-					int num6 = source.ReadInt32();
-					switch (num6)
-					{
-						case 0:
-							value.outside = UnityEngine.ParticleSystemOverlapAction.Ignore;
-							break;
-						case 1:
-							value.outside = UnityEngine.ParticleSystemOverlapAction.Kill;
-							break;
-						case 2:
-							value.outside = UnityEngine.ParticleSystemOverlapAction.Callback;
-							break;
-						default:
-							source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num6);
-							break;
-					}
+					value.outside = ReadOverlapAction(source);
 					break;
 				case 7:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
@@ -622,5 +562,25 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
 		return value;
+	}
+
+	/// <summary>
+	/// Maps 0, 1 and 2 back to the actions the trigger writer numbers so; any other number throws.
+	/// </summary>
+	private static UnityEngine.ParticleSystemOverlapAction ReadOverlapAction(ProtoReader source)
+	{
+		int num = source.ReadInt32();
+		switch (num)
+		{
+			case 0:
+				return UnityEngine.ParticleSystemOverlapAction.Ignore;
+			case 1:
+				return UnityEngine.ParticleSystemOverlapAction.Kill;
+			case 2:
+				return UnityEngine.ParticleSystemOverlapAction.Callback;
+			default:
+				source.ThrowEnumException(typeof(UnityEngine.ParticleSystemOverlapAction), num);
+				return UnityEngine.ParticleSystemOverlapAction.Ignore;
+		}
 	}
 }
