@@ -277,6 +277,156 @@ public sealed partial class RTTypeModel : TypeModel
 		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin) value;
 	}
     /// <summary>
+    /// Mirror of the skin reader. Styles go through net-object handling with reference tracking, so
+    /// a style on two fields is written once and loads back as one instance.
+    /// </summary>
+	private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin value, ProtoWriter dest)
+	{
+		if (value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin), value.GetType()); }
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle box = value.box;
+		if (box != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(box, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle button = value.button;
+		if (button != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(button, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle[] customStyles = value.customStyles;
+		// Each non-null style is its own field-3 sub-item, so the reader appends them in order; null
+		// elements are dropped.
+		if (customStyles != null)
+		{
+			foreach (Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle item in customStyles)
+			{
+				if (item != null)
+				{
+					ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken subItemToken = ProtoWriter.StartSubItem(item, dest);
+					Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+					ProtoWriter.EndSubItem(subItemToken, dest);
+				}
+			}
+		}
+		long font = value.font;
+		if (font != 0L)
+		{
+			ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteInt64(font, dest);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbar = value.horizontalScrollbar;
+		if (horizontalScrollbar != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbar, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbarLeftButton = value.horizontalScrollbarLeftButton;
+		if (horizontalScrollbarLeftButton != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarLeftButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbarRightButton = value.horizontalScrollbarRightButton;
+		if (horizontalScrollbarRightButton != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarRightButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbarThumb = value.horizontalScrollbarThumb;
+		if (horizontalScrollbarThumb != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)8, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalSlider = value.horizontalSlider;
+		if (horizontalSlider != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)9, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalSlider, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalSliderThumb = value.horizontalSliderThumb;
+		if (horizontalSliderThumb != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)10, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalSliderThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle label = value.label;
+		if (label != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)11, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(label, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle scrollView = value.scrollView;
+		if (scrollView != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)12, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(scrollView, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle textArea = value.textArea;
+		if (textArea != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)13, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(textArea, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle textField = value.textField;
+		if (textField != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)14, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(textField, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle toggle = value.toggle;
+		if (toggle != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)15, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(toggle, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbar = value.verticalScrollbar;
+		if (verticalScrollbar != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)16, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbar, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbarDownButton = value.verticalScrollbarDownButton;
+		if (verticalScrollbarDownButton != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)17, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarDownButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbarThumb = value.verticalScrollbarThumb;
+		if (verticalScrollbarThumb != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)18, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbarUpButton = value.verticalScrollbarUpButton;
+		if (verticalScrollbarUpButton != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)19, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarUpButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalSlider = value.verticalSlider;
+		if (verticalSlider != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)20, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalSlider, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalSliderThumb = value.verticalSliderThumb;
+		if (verticalSliderThumb != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)21, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalSliderThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle window = value.window;
+		if (window != null)
+		{
+			ProtoWriter.WriteFieldHeader((int)22, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(window, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+		}
+	}
+    /// <summary>
     /// This type has no serialized members, so nothing is written beyond the type check. An exact
     /// type match is required. A derived instance throws instead of being silently written as its
     /// base, which would lose its extra data.

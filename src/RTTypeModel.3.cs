@@ -109,6 +109,44 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient()); ProtoReader.NoteObject(value, source); }
 		return value;
 	}
+
+	/// <summary>
+	/// Mirror of the gradient reader: each key is its own length-prefixed sub-message under field 1
+	/// or 2, and mode is omitted at 0.
+	/// </summary>
+	private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient value, ProtoWriter dest)
+	{
+		if (value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient), value.GetType()); }
+		ProtoBuf.SubItemToken subItemToken;
+		UnityEngine.GradientAlphaKey[] alphaKeys = value.alphaKeys;
+		if (alphaKeys != null)
+		{
+			foreach (UnityEngine.GradientAlphaKey item in alphaKeys)
+			{
+				ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+				subItemToken = ProtoWriter.StartSubItem(null, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(subItemToken, dest);
+			}
+		}
+		UnityEngine.GradientColorKey[] colorKeys = value.colorKeys;
+		if (colorKeys != null)
+		{
+			foreach (UnityEngine.GradientColorKey item in colorKeys)
+			{
+				ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+				subItemToken = ProtoWriter.StartSubItem(null, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(subItemToken, dest);
+			}
+		}
+		uint num = value.mode;
+		if ((num != (uint)0))
+		{
+			ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteUInt32(num, dest);
+		}
+	}
 	
 	/// <summary>
 	/// Writes only fields that differ from their default: false, 0 and 0.0f are omitted. On read,

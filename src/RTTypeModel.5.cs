@@ -21,6 +21,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			subItemToken = StartSubItem((int)71, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem)value, dest);
 		}
+		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin)
+		{
+			subItemToken = StartSubItem((int)191, value, dest);
+			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin)value, dest);
+		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour)
 		{
 			subItemToken = StartSubItem((int)192, value, dest);
@@ -50,6 +55,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		{
 			subItemToken = StartSubItem((int)197, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule)value, dest);
+		}
+		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle)
+		{
+			subItemToken = StartSubItem((int)199, value, dest);
+			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule)
 		{
@@ -131,6 +141,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			subItemToken = StartSubItem((int)217, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)value, dest);
 		}
+		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient)
+		{
+			subItemToken = StartSubItem((int)218, value, dest);
+			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient)value, dest);
+		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule)
 		{
 			subItemToken = StartSubItem((int)219, value, dest);
@@ -202,6 +217,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem, source);
 					ProtoReader.EndSubItem(subItemToken, source);
 					break;
+				case 191:
+					subItemToken = ProtoReader.StartSubItem(source);
+					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin, source);
+					ProtoReader.EndSubItem(subItemToken, source);
+					break;
 				case 192:
 					subItemToken = ProtoReader.StartSubItem(source);
 					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour, source);
@@ -230,6 +250,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 				case 197:
 					subItemToken = ProtoReader.StartSubItem(source);
 					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule, source);
+					ProtoReader.EndSubItem(subItemToken, source);
+					break;
+				case 199:
+					subItemToken = ProtoReader.StartSubItem(source);
+					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle, source);
 					ProtoReader.EndSubItem(subItemToken, source);
 					break;
 				case 200:
@@ -312,6 +337,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule, source);
 					ProtoReader.EndSubItem(subItemToken, source);
 					break;
+				case 218:
+					subItemToken = ProtoReader.StartSubItem(source);
+					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient, source);
+					ProtoReader.EndSubItem(subItemToken, source);
+					break;
 				case 219:
 					subItemToken = ProtoReader.StartSubItem(source);
 					value = Read(value as Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule, source);
@@ -353,6 +383,28 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentData()); ProtoReader.NoteObject(value, source); }
+		return value;
+	}
+
+	private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value, ProtoWriter dest)
+	{
+		if (value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), value.GetType()); }
+	}
+
+	private static Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle Read(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+				default:
+					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle()); ProtoReader.NoteObject(value, source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle()); ProtoReader.NoteObject(value, source); }
 		return value;
 	}
 
