@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Battlehub.RTSaveLoad;
 using Battlehub.RTSaveLoad.PersistentObjects;
 using ProtoBuf;
@@ -183,6 +184,59 @@ public class RTTypeModelTests
         Assert.NotSame(loaded.Value[0], loaded.Value[1]);
     }
 
+    [Fact]
+    public void GuiSkinLoadsBack()
+    {
+        var shared = new PersistentGUIStyle();
+        var saved = new PersistentGUISkin
+        {
+            box = new PersistentGUIStyle(), button = shared, horizontalScrollbar = new PersistentGUIStyle(),
+            horizontalScrollbarLeftButton = new PersistentGUIStyle(), horizontalScrollbarRightButton = new PersistentGUIStyle(),
+            horizontalScrollbarThumb = new PersistentGUIStyle(), horizontalSlider = new PersistentGUIStyle(),
+            horizontalSliderThumb = new PersistentGUIStyle(), label = new PersistentGUIStyle(), scrollView = new PersistentGUIStyle(),
+            textArea = new PersistentGUIStyle(), textField = new PersistentGUIStyle(), toggle = new PersistentGUIStyle(),
+            verticalScrollbar = new PersistentGUIStyle(), verticalScrollbarDownButton = new PersistentGUIStyle(),
+            verticalScrollbarThumb = new PersistentGUIStyle(), verticalScrollbarUpButton = new PersistentGUIStyle(),
+            verticalSlider = new PersistentGUIStyle(), verticalSliderThumb = new PersistentGUIStyle(), window = shared,
+            customStyles = new[] { new PersistentGUIStyle(), null, new PersistentGUIStyle() },
+            font = 123456789012,
+        };
+
+        var loaded = RoundTrip(saved);
+
+        PersistentGUIStyle[] styles =
+        {
+            loaded.box, loaded.button, loaded.horizontalScrollbar, loaded.horizontalScrollbarLeftButton,
+            loaded.horizontalScrollbarRightButton, loaded.horizontalScrollbarThumb, loaded.horizontalSlider,
+            loaded.horizontalSliderThumb, loaded.label, loaded.scrollView, loaded.textArea, loaded.textField, loaded.toggle,
+            loaded.verticalScrollbar, loaded.verticalScrollbarDownButton, loaded.verticalScrollbarThumb,
+            loaded.verticalScrollbarUpButton, loaded.verticalSlider, loaded.verticalSliderThumb,
+        };
+        Assert.All(styles, Assert.NotNull);
+        Assert.Equal(styles.Length, styles.Distinct().Count());
+        Assert.Same(loaded.button, loaded.window);
+        Assert.Equal(2, loaded.customStyles.Length);
+        Assert.All(loaded.customStyles, Assert.NotNull);
+        Assert.Equal(123456789012, loaded.font);
+    }
+
+    [Fact]
+    public void GradientLoadsBack()
+    {
+        var saved = new PersistentGradient
+        {
+            alphaKeys = new[] { new GradientAlphaKey { alpha = 1, time = 0 }, new GradientAlphaKey { alpha = 0.5f, time = 1 } },
+            colorKeys = new[] { new GradientColorKey { color = new Color { r = 1, g = 0.5f, b = 0.25f, a = 1 }, time = 0.3f } },
+            mode = 1,
+        };
+
+        var loaded = RoundTrip(saved);
+
+        Assert.Equal(saved.alphaKeys, loaded.alphaKeys);
+        Assert.Equal(saved.colorKeys, loaded.colorKeys);
+        Assert.Equal(1u, loaded.mode);
+    }
+
     // Rules the jobs rest on
 
     [Fact]
@@ -204,6 +258,32 @@ public class RTTypeModelTests
         Load(Save(new PersistentEmitParams()), emitTarget);
         Assert.Equal(default(Vector3), emitTarget.position);
         Assert.Equal(5f, emitTarget.rotation);
+    }
+
+    [Fact]
+    public void LoadingIntoAnExistingObjectAppendsArrayItems()
+    {
+        var first = new PersistentGUIStyle();
+        var second = new PersistentGUIStyle();
+        var skin = new PersistentGUISkin { customStyles = new[] { first, second } };
+        var savedSkin = new PersistentGUISkin { customStyles = new[] { new PersistentGUIStyle(), new PersistentGUIStyle(), new PersistentGUIStyle() } };
+
+        Load(Save(savedSkin), skin);
+
+        Assert.Equal(5, skin.customStyles.Length);
+        Assert.Same(first, skin.customStyles[0]);
+        Assert.Same(second, skin.customStyles[1]);
+
+        var oldAlpha = new GradientAlphaKey { alpha = 0.1f };
+        var oldColor = new GradientColorKey { time = 0.2f };
+        var gradient = new PersistentGradient { alphaKeys = new[] { oldAlpha }, colorKeys = new[] { oldColor } };
+        var newAlpha = new GradientAlphaKey { alpha = 0.9f };
+        var newColor = new GradientColorKey { time = 0.8f };
+
+        Load(Save(new PersistentGradient { alphaKeys = new[] { newAlpha, newAlpha }, colorKeys = new[] { newColor } }), gradient);
+
+        Assert.Equal(new[] { oldAlpha, newAlpha, newAlpha }, gradient.alphaKeys);
+        Assert.Equal(new[] { oldColor, newColor }, gradient.colorKeys);
     }
 
     [Fact]
