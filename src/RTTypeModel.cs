@@ -296,7 +296,7 @@ public sealed partial class RTTypeModel  : TypeModel {
 			}
 			case 23: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				// Any nonzero varint reads as true.
+				// 0 reads as false and 1 as true; ReadBoolean throws on any other varint.
 				bool x  = reader.ReadBoolean();
 				obj.useAutoRandomSeed = x;
 				continue;
