@@ -63,7 +63,7 @@ public sealed partial class RTTypeModel  : TypeModel {
 			// Zero is never written. On load, a missing field 12 leaves randomSeed as the freshly
 			// constructed or passed-in object has it, so zero survives a round trip only if that
 			// starting value is also zero.
-			if (field12 != global::System.Convert.ToUInt32(0)) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteUInt32(field12, writer); }
+			if (field12 != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteUInt32(field12, writer); }
 		}
 		{
 			Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule field13  = obj.rotationBySpeed;
@@ -97,7 +97,7 @@ public sealed partial class RTTypeModel  : TypeModel {
 			float field20  = obj.time;
 			// This comparison is numeric, so both 0.0 and -0.0 are skipped, while NaN compares
 			// unequal and is written. Like the seed, a skipped time is not reset on load.
-			if (field20 != global::System.Convert.ToSingle(0)) { ProtoWriter.WriteFieldHeader(20, WireType.Fixed32, writer); ProtoWriter.WriteSingle(field20, writer); }
+			if (field20 != 0F) { ProtoWriter.WriteFieldHeader(20, WireType.Fixed32, writer); ProtoWriter.WriteSingle(field20, writer); }
 		}
 		{
 			Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule field21  = obj.trails;
@@ -111,7 +111,7 @@ public sealed partial class RTTypeModel  : TypeModel {
 			bool field23  = obj.useAutoRandomSeed;
 			// Only true is written. false is represented by the field being absent, so Read never
 			// assigns false explicitly.
-			if (field23 != global::System.Convert.ToBoolean(0)) { ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer); ProtoWriter.WriteBoolean(field23, writer); }
+			if (field23) { ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer); ProtoWriter.WriteBoolean(field23, writer); }
 		}
 		{
 			Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule field24  = obj.velocityOverLifetime;
@@ -139,173 +139,149 @@ public sealed partial class RTTypeModel  : TypeModel {
 				// The current module is passed in so the reader can fill an existing instance. The
 				// cast requires the stored object to be this module type; a reference that
 				// resolves to another type throws InvalidCastException.
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule objstack0  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule)ProtoBuf.BclHelpers.ReadNetObject(obj.collision, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule)ProtoBuf.BclHelpers.ReadNetObject(obj.collision, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 				// A null result leaves the existing module in place, so a stream can never clear a
 				// module that the target object already has.
-				if (objstack0 != null) obj.collision = objstack0;
+				if (module != null) obj.collision = module;
 				continue;
 			}
 			case 2: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule objstack1  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule)ProtoBuf.BclHelpers.ReadNetObject(obj.colorBySpeed, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack1 != null) obj.colorBySpeed = objstack1;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule)ProtoBuf.BclHelpers.ReadNetObject(obj.colorBySpeed, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.colorBySpeed = module;
 				continue;
 			}
 			case 3: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule objstack2  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.colorOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack2 != null) obj.colorOverLifetime = objstack2;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.colorOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.colorOverLifetime = module;
 				continue;
 			}
 			case 4: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule objstack3  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule)ProtoBuf.BclHelpers.ReadNetObject(obj.emission, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack3 != null) obj.emission = objstack3;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule)ProtoBuf.BclHelpers.ReadNetObject(obj.emission, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.emission = module;
 				continue;
 			}
 			case 5: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule objstack4  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule)ProtoBuf.BclHelpers.ReadNetObject(obj.externalForces, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack4 != null) obj.externalForces = objstack4;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule)ProtoBuf.BclHelpers.ReadNetObject(obj.externalForces, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.externalForces = module;
 				continue;
 			}
 			case 6: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule objstack5  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.forceOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack5 != null) obj.forceOverLifetime = objstack5;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.forceOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.forceOverLifetime = module;
 				continue;
 			}
 			case 7: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule objstack6  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)ProtoBuf.BclHelpers.ReadNetObject(obj.inheritVelocity, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack6 != null) obj.inheritVelocity = objstack6;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)ProtoBuf.BclHelpers.ReadNetObject(obj.inheritVelocity, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.inheritVelocity = module;
 				continue;
 			}
 			case 8: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule objstack7  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)ProtoBuf.BclHelpers.ReadNetObject(obj.lights, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack7 != null) obj.lights = objstack7;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)ProtoBuf.BclHelpers.ReadNetObject(obj.lights, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.lights = module;
 				continue;
 			}
 			case 9: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule objstack8  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.limitVelocityOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack8 != null) obj.limitVelocityOverLifetime = objstack8;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.limitVelocityOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.limitVelocityOverLifetime = module;
 				continue;
 			}
 			case 10: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule objstack9  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule)ProtoBuf.BclHelpers.ReadNetObject(obj.main, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack9 != null) obj.main = objstack9;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule)ProtoBuf.BclHelpers.ReadNetObject(obj.main, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.main = module;
 				continue;
 			}
 			case 11: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule objstack10  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule)ProtoBuf.BclHelpers.ReadNetObject(obj.noise, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack10 != null) obj.noise = objstack10;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule)ProtoBuf.BclHelpers.ReadNetObject(obj.noise, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.noise = module;
 				continue;
 			}
 			case 12: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
 				// The value is assigned as read, with no range check. Any uint, including 0
 				// written by some other writer, is accepted.
-				uint x  = reader.ReadUInt32();
-				obj.randomSeed = x;
+				obj.randomSeed = reader.ReadUInt32();
 				continue;
 			}
 			case 13: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule objstack11  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule)ProtoBuf.BclHelpers.ReadNetObject(obj.rotationBySpeed, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack11 != null) obj.rotationBySpeed = objstack11;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule)ProtoBuf.BclHelpers.ReadNetObject(obj.rotationBySpeed, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.rotationBySpeed = module;
 				continue;
 			}
 			case 14: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule objstack12  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.rotationOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack12 != null) obj.rotationOverLifetime = objstack12;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.rotationOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.rotationOverLifetime = module;
 				continue;
 			}
 			case 15: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule objstack13  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.shape, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack13 != null) obj.shape = objstack13;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.shape, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.shape = module;
 				continue;
 			}
 			case 16: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule objstack14  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule)ProtoBuf.BclHelpers.ReadNetObject(obj.sizeBySpeed, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack14 != null) obj.sizeBySpeed = objstack14;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule)ProtoBuf.BclHelpers.ReadNetObject(obj.sizeBySpeed, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.sizeBySpeed = module;
 				continue;
 			}
 			case 17: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule objstack15  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.sizeOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack15 != null) obj.sizeOverLifetime = objstack15;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.sizeOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.sizeOverLifetime = module;
 				continue;
 			}
 			case 18: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule objstack16  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule)ProtoBuf.BclHelpers.ReadNetObject(obj.subEmitters, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack16 != null) obj.subEmitters = objstack16;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule)ProtoBuf.BclHelpers.ReadNetObject(obj.subEmitters, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.subEmitters = module;
 				continue;
 			}
 			case 19: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule objstack17  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule)ProtoBuf.BclHelpers.ReadNetObject(obj.textureSheetAnimation, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack17 != null) obj.textureSheetAnimation = objstack17;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule)ProtoBuf.BclHelpers.ReadNetObject(obj.textureSheetAnimation, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.textureSheetAnimation = module;
 				continue;
 			}
 			case 20: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
 				// ReadSingle expects the Fixed32 wire type that Write uses for field 20.
-				float x  = reader.ReadSingle();
-				obj.time = x;
+				obj.time = reader.ReadSingle();
 				continue;
 			}
 			case 21: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule objstack18  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule)ProtoBuf.BclHelpers.ReadNetObject(obj.trails, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack18 != null) obj.trails = objstack18;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule)ProtoBuf.BclHelpers.ReadNetObject(obj.trails, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.trails = module;
 				continue;
 			}
 			case 22: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule objstack19  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule)ProtoBuf.BclHelpers.ReadNetObject(obj.trigger, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack19 != null) obj.trigger = objstack19;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule)ProtoBuf.BclHelpers.ReadNetObject(obj.trigger, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.trigger = module;
 				continue;
 			}
 			case 23: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
 				// 0 reads as false and 1 as true; ReadBoolean throws on any other varint.
-				bool x  = reader.ReadBoolean();
-				obj.useAutoRandomSeed = x;
+				obj.useAutoRandomSeed = reader.ReadBoolean();
 				continue;
 			}
 			case 24: {
 				if (obj == null) { obj = new Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem(); ProtoReader.NoteObject(obj, reader); }
-				Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule objstack20  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.velocityOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-				;
-				if (objstack20 != null) obj.velocityOverLifetime = objstack20;
+				Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule module  = (Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule)ProtoBuf.BclHelpers.ReadNetObject(obj.velocityOverLifetime, reader, 257, typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+				if (module != null) obj.velocityOverLifetime = module;
 				continue;
 			}
 			default: {
