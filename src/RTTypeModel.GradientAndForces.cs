@@ -20,8 +20,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			UnityEngine.GradientAlphaKey[] alphaKeys;
 			System.Collections.Generic.List<UnityEngine.GradientAlphaKey> list;
 			
+			int fieldNumber;
 			int arraySize;
-			ProtoBuf.SubItemToken value0;
+			ProtoBuf.SubItemToken subItemToken;
 			
 			switch (num)
 			{
@@ -32,33 +33,20 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient()); ProtoReader.NoteObject(value, source); }
 					persistentAlphas = value.alphaKeys;
 					list = new System.Collections.Generic.List<UnityEngine.GradientAlphaKey>();
-					// arraySize first holds this field's number so the loop can gather consecutive
-					// repeats of it. It is reused below for the length of the existing array.
-					arraySize = source.FieldNumber;
+					fieldNumber = source.FieldNumber;
 					// Each key is its own length-prefixed sub-message. The loop stops when the
 					// next header has a different field number or the message ends.
-					do { System.Collections.Generic.List<UnityEngine.GradientAlphaKey> z = list; UnityEngine.GradientAlphaKey gradientAlphaKey; gradientAlphaKey = default(UnityEngine.GradientAlphaKey); UnityEngine.GradientAlphaKey gradientAlphaKey0 = gradientAlphaKey; value0 = ProtoBuf.ProtoReader.StartSubItem(source); UnityEngine.GradientAlphaKey gradientAlphaKey1 = Read(gradientAlphaKey0, source); ProtoBuf.ProtoReader.EndSubItem(value0, source); z.Add(gradientAlphaKey1); }
-					while (source.TryReadFieldHeader(arraySize));
-					UnityEngine.GradientAlphaKey[] gradientAlphaKeyArray = persistentAlphas;
-					int num0;
-					if (persistentAlphas == null) 
-					{
-						num0 = 0;
-					}
-					else 
-					{
-						num0 = (gradientAlphaKeyArray.Length);
-					}
-					arraySize = num0;
+					do { subItemToken = ProtoBuf.ProtoReader.StartSubItem(source); UnityEngine.GradientAlphaKey gradientAlphaKey = Read(default(UnityEngine.GradientAlphaKey), source); ProtoBuf.ProtoReader.EndSubItem(subItemToken, source); list.Add(gradientAlphaKey); }
+					while (source.TryReadFieldHeader(fieldNumber));
+					arraySize = persistentAlphas == null ? 0 : persistentAlphas.Length;
 					// Keys read here are appended to any keys already on value, not substituted
 					// for them. For example, 2 existing alpha keys plus 3 read from the stream
 					// give an array of 5, with the old keys first.
-					alphaKeys = new UnityEngine.GradientAlphaKey[(num0) + (list.Count)];
+					alphaKeys = new UnityEngine.GradientAlphaKey[arraySize + list.Count];
 					// A null or empty existing array contributes nothing, so the new keys start at
 					// index 0.
 					if (arraySize != 0) { persistentAlphas.CopyTo(alphaKeys, (0)); }
 					list.CopyTo(alphaKeys, arraySize);
-					alphaKeys = alphaKeys;
 					if (alphaKeys != null) { value.alphaKeys = (alphaKeys); }
 					break;
 				case 2:
@@ -69,27 +57,16 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					
 					list0 = new System.Collections.Generic.List<UnityEngine.GradientColorKey>();
 					// Same gathering as for alpha keys: consecutive field-2 entries are read as
-					// one run, and arraySize briefly holds the field number.
-					arraySize = source.FieldNumber;
-					do { System.Collections.Generic.List<UnityEngine.GradientColorKey> x = list0; UnityEngine.GradientColorKey gradientColorKey; gradientColorKey = default(UnityEngine.GradientColorKey); UnityEngine.GradientColorKey gradientColorKey0 = gradientColorKey; value0 = ProtoBuf.ProtoReader.StartSubItem(source); UnityEngine.GradientColorKey gradientColorKey1 = Read(gradientColorKey0, source); ProtoBuf.ProtoReader.EndSubItem(value0, source); x.Add(gradientColorKey1); }
-					while (source.TryReadFieldHeader(arraySize));
-					UnityEngine.GradientColorKey[] gradientColorKeyArray = persistentColors;
-					int num1;
-					if (persistentColors == null) 
-					{
-						num1 = 0;
-					}
-					else 
-					{
-						num1 = (gradientColorKeyArray.Length);
-					}
-					arraySize = num1;
+					// one run.
+					fieldNumber = source.FieldNumber;
+					do { subItemToken = ProtoBuf.ProtoReader.StartSubItem(source); UnityEngine.GradientColorKey gradientColorKey = Read(default(UnityEngine.GradientColorKey), source); ProtoBuf.ProtoReader.EndSubItem(subItemToken, source); list0.Add(gradientColorKey); }
+					while (source.TryReadFieldHeader(fieldNumber));
+					arraySize = persistentColors == null ? 0 : persistentColors.Length;
 					// Colour keys are also appended after the existing ones. For example, 1
 					// existing key plus 4 read gives 5.
-					colorKeys = new UnityEngine.GradientColorKey[(num1) + (list0.Count)];
+					colorKeys = new UnityEngine.GradientColorKey[arraySize + list0.Count];
 					if (arraySize != 0) { persistentColors.CopyTo(colorKeys, (0)); }
 					list0.CopyTo(colorKeys, arraySize);
-					colorKeys = colorKeys;
 					if (colorKeys != null) { value.colorKeys = (colorKeys); }
 					break;
 				case 3:
@@ -123,7 +100,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		{
 			foreach (UnityEngine.GradientAlphaKey item in alphaKeys)
 			{
-				ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				subItemToken = ProtoWriter.StartSubItem(null, dest);
 				Write(item, dest);
 				ProtoWriter.EndSubItem(subItemToken, dest);
@@ -134,16 +111,16 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		{
 			foreach (UnityEngine.GradientColorKey item in colorKeys)
 			{
-				ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				subItemToken = ProtoWriter.StartSubItem(null, dest);
 				Write(item, dest);
 				ProtoWriter.EndSubItem(subItemToken, dest);
 			}
 		}
 		uint num = value.mode;
-		if ((num != (uint)0))
+		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 	}
@@ -159,21 +136,21 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		// instead.
 		if (value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule), value.GetType()); }
 		bool flag = value.enabled;
-		if ((flag)) 
+		if (flag) 
 		{
-			ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 		bool flag0 = value.randomized;
-		if ((flag0)) 
+		if (flag0) 
 		{
-			ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag0, dest);
 		}
 		uint num = value.space;
-		if ((num != (uint)0)) 
+		if (num != 0) 
 		{
-			ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve = value.x;
@@ -181,42 +158,42 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		// target.
 		if (persistentMinMaxCurve != null) 
 		{
-			ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 			// Curves go through net-object handling with reference tracking. A curve shared by x,
 			// y and z is written once and later occurrences refer back to it. UseConstructor makes
 			// the reader build a new instance with the constructor.
-			ProtoBuf.BclHelpers.WriteNetObject(persistentMinMaxCurve, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoBuf.BclHelpers.WriteNetObject(persistentMinMaxCurve, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		float num0 = value.xMultiplier;
 		// -0.0f compares equal to 0 and is dropped, so it reads back as whatever the target holds.
 		// NaN is not equal to 0 and is written.
-		if (num0 != (float)0.0) 
+		if (num0 != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num0, dest);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve0 = value.y;
 		if (persistentMinMaxCurve0 != null) 
 		{
-			ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(persistentMinMaxCurve0, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(persistentMinMaxCurve0, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		float num1 = value.yMultiplier;
-		if (num1 != (float)0.0) 
+		if (num1 != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num1, dest);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve1 = value.z;
 		if (persistentMinMaxCurve1 != null) 
 		{
-			ProtoWriter.WriteFieldHeader((int)8, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(persistentMinMaxCurve1, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(persistentMinMaxCurve1, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		float num2 = value.zMultiplier;
-		if (num2 != (float)0.0) 
+		if (num2 != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)9, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num2, dest);
 		}
 	}
@@ -251,7 +228,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					// The existing curve on value is passed in, so a back-reference or merge can
 					// reuse it. The options and the key 257 must match the writer or references
 					// will not resolve.
-					Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve0 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(value.x, source, (int)257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+					Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve0 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(value.x, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 					// A null result leaves the current curve in place rather than clearing it.
 					if (persistentMinMaxCurve0 != null) { value.x = (persistentMinMaxCurve0); }
 					break;
@@ -262,7 +239,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					break;
 				case 6:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule()); ProtoReader.NoteObject(value, source); }
-					Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve1 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(value.y, source, (int)257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+					Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve1 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(value.y, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 					if (persistentMinMaxCurve1 != null) { value.y = (persistentMinMaxCurve1); }
 					break;
 				case 7:
@@ -272,7 +249,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					break;
 				case 8:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule()); ProtoReader.NoteObject(value, source); }
-					Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve2 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(value.z, source, (int)257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+					Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve persistentMinMaxCurve2 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(value.z, source, 257, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 					if (persistentMinMaxCurve2 != null) { value.z = (persistentMinMaxCurve2); }
 					break;
 				case 9:
@@ -297,15 +274,15 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule), value.GetType()); }
 		bool flag = value.enabled;
-		if ((flag)) 
+		if (flag) 
 		{
-			ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 		float num = value.multiplier;
-		if (num != (float)0.0) 
+		if (num != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num, dest);
 		}
 	}
@@ -350,76 +327,76 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams), value.GetType()); }
 		float num = value.angularVelocity;
-		if (num != (float)0.0) 
+		if (num != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num, dest);
 		}
 		UnityEngine.Vector3 vector3 = value.angularVelocity3D;
-		ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 		// The null passed to StartSubItem means no reference tracking for this sub-message. The
 		// struct is written by value.
 		ProtoBuf.SubItemToken subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(vector3, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
 		bool flag = value.applyShapeToPosition;
-		if ((flag)) 
+		if (flag) 
 		{
-			ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 		UnityEngine.Vector3 vector30 = value.axisOfRotation;
-		ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 		subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(vector30, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
 		UnityEngine.Vector3 vector31 = value.position;
-		ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
 		subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(vector31, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
 		uint num0 = value.randomSeed;
-		if ((num0 != (uint)0)) 
+		if (num0 != 0) 
 		{
-			ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num0, dest);
 		}
 		float num1 = value.rotation;
-		if (num1 != (float)0.0) 
+		if (num1 != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num1, dest);
 		}
 		UnityEngine.Vector3 vector32 = value.rotation3D;
-		ProtoWriter.WriteFieldHeader((int)8, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
 		subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(vector32, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
 		// startColor is written as a nested Color32 message under field 9.
 		UnityEngine.Color32 color32 = value.startColor;
-		ProtoWriter.WriteFieldHeader((int)9, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
 		subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(color32, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
 		float num2 = value.startLifetime;
-		if (num2 != (float)0.0) 
+		if (num2 != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)10, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num2, dest);
 		}
 		float num3 = value.startSize;
-		if (num3 != (float)0.0) 
+		if (num3 != 0F) 
 		{
-			ProtoWriter.WriteFieldHeader((int)11, ProtoBuf.WireType.Fixed32, dest);
+			ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(num3, dest);
 		}
 		UnityEngine.Vector3 vector33 = value.startSize3D;
-		ProtoWriter.WriteFieldHeader((int)12, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
 		subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(vector33, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
 		UnityEngine.Vector3 vector34 = value.velocity;
-		ProtoWriter.WriteFieldHeader((int)13, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
 		subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(vector34, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
@@ -554,9 +531,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCustomDataModule)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCustomDataModule), value.GetType()); }
 		bool flag = value.enabled;
-		if ((flag)) 
+		if (flag) 
 		{
-			ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 	}
