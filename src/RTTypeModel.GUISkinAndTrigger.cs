@@ -58,7 +58,7 @@ public sealed partial class RTTypeModel : TypeModel
 				// The current field number is captured so that TryReadFieldHeader consumes only
 				// consecutive headers of this same field. Any other header ends the loop and is
 				// handled by the outer switch.
-				int field2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
 					// Each style is length-prefixed. StartSubItem and EndSubItem bound the nested
 					// read, so a style cannot consume bytes that belong to the skin.
@@ -66,7 +66,7 @@ public sealed partial class RTTypeModel : TypeModel
 					var item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle) Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
-				} while (source.TryReadFieldHeader(field2));
+				} while (source.TryReadFieldHeader(fieldNumber));
 				// New items are appended to any existing array rather than replacing it. The same
 				// applies when field 3 appears in several separate runs within the stream. For
 				// example, 2 existing styles plus 3 read here give an array of 5, with the old
@@ -274,7 +274,7 @@ public sealed partial class RTTypeModel : TypeModel
 			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
 			value =_val;
 		}
-		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin) value;
+		return value;
 	}
     /// <summary>
     /// Mirror of the skin reader. Styles go through net-object handling with reference tracking, so
@@ -286,14 +286,14 @@ public sealed partial class RTTypeModel : TypeModel
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle box = value.box;
 		if (box != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(box, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(box, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle button = value.button;
 		if (button != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(button, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(button, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle[] customStyles = value.customStyles;
 		// Each non-null style is its own field-3 sub-item, so the reader appends them in order; null
@@ -304,7 +304,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				if (item != null)
 				{
-					ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, dest);
+					ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 					ProtoBuf.SubItemToken subItemToken = ProtoWriter.StartSubItem(item, dest);
 					Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
 					ProtoWriter.EndSubItem(subItemToken, dest);
@@ -314,116 +314,116 @@ public sealed partial class RTTypeModel : TypeModel
 		long font = value.font;
 		if (font != 0L)
 		{
-			ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(font, dest);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbar = value.horizontalScrollbar;
 		if (horizontalScrollbar != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbar, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbar, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbarLeftButton = value.horizontalScrollbarLeftButton;
 		if (horizontalScrollbarLeftButton != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarLeftButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarLeftButton, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbarRightButton = value.horizontalScrollbarRightButton;
 		if (horizontalScrollbarRightButton != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarRightButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarRightButton, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalScrollbarThumb = value.horizontalScrollbarThumb;
 		if (horizontalScrollbarThumb != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)8, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalScrollbarThumb, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalSlider = value.horizontalSlider;
 		if (horizontalSlider != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)9, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(horizontalSlider, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalSlider, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle horizontalSliderThumb = value.horizontalSliderThumb;
 		if (horizontalSliderThumb != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)10, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(horizontalSliderThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(horizontalSliderThumb, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle label = value.label;
 		if (label != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)11, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(label, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(label, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle scrollView = value.scrollView;
 		if (scrollView != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)12, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(scrollView, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(scrollView, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle textArea = value.textArea;
 		if (textArea != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)13, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(textArea, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(textArea, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle textField = value.textField;
 		if (textField != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)14, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(textField, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(textField, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle toggle = value.toggle;
 		if (toggle != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)15, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(toggle, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(toggle, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbar = value.verticalScrollbar;
 		if (verticalScrollbar != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)16, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbar, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbar, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbarDownButton = value.verticalScrollbarDownButton;
 		if (verticalScrollbarDownButton != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)17, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarDownButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarDownButton, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbarThumb = value.verticalScrollbarThumb;
 		if (verticalScrollbarThumb != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)18, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarThumb, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalScrollbarUpButton = value.verticalScrollbarUpButton;
 		if (verticalScrollbarUpButton != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)19, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarUpButton, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalScrollbarUpButton, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalSlider = value.verticalSlider;
 		if (verticalSlider != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)20, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(verticalSlider, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalSlider, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle verticalSliderThumb = value.verticalSliderThumb;
 		if (verticalSliderThumb != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)21, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(verticalSliderThumb, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(verticalSliderThumb, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 		Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle window = value.window;
 		if (window != null)
 		{
-			ProtoWriter.WriteFieldHeader((int)22, ProtoBuf.WireType.String, dest);
-			ProtoBuf.BclHelpers.WriteNetObject(window, dest, (int)257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+			ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
+			ProtoBuf.BclHelpers.WriteNetObject(window, dest, 257, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
 		}
 	}
     /// <summary>
@@ -433,7 +433,7 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour), ((object)value).GetType());
+		if(value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour), value.GetType());
 	}
     /// <summary>
     /// All fields are skipped, so the result is always a default-constructed instance, or the
@@ -458,7 +458,7 @@ public sealed partial class RTTypeModel : TypeModel
 			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
 			value =_val;
 		}
-		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour) value;
+		return value;
 	}
     /// <summary>
     /// No members are serialized for this type. Only the exact runtime type is accepted, and any
@@ -466,7 +466,7 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest), ((object)value).GetType());
+		if(value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest), value.GetType());
 	}
     /// <summary>
     /// Every field in the stream is skipped. The returned object is the given value or a fresh
@@ -490,7 +490,7 @@ public sealed partial class RTTypeModel : TypeModel
 			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
 			value =_val;
 		}
-		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest) value;
+		return value;
 	}
     /// <summary>
     /// No members are serialized for this type. Only the exact runtime type is accepted, and any
@@ -498,7 +498,7 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle), ((object)value).GetType());
+		if(value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle), value.GetType());
 	}
     /// <summary>
     /// Every field in the stream is skipped. The returned object is the given value or a fresh
@@ -522,7 +522,7 @@ public sealed partial class RTTypeModel : TypeModel
 			global::ProtoBuf.ProtoReader.NoteObject(_val, source);
 			value =_val;
 		}
-		return (Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle) value;
+		return value;
 	}
     /// <summary>
     /// Writes trigger settings and omits any member equal to its default, so a reader must treat
@@ -530,17 +530,17 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule value, global::ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)value).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule), ((object)value).GetType());
+		if(value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule), value.GetType());
 		// Colliders are written as repeated varints, each with its own field-1 header, not as a
 		// packed block. A null or empty array writes nothing, and both read back as no colliders.
-		long[] tmp = value.colliders;
+		long[] colliders = value.colliders;
 		
-		if(tmp!=null) {
-			for(int i=0; i<tmp.Length; i++) {
+		if(colliders!=null) {
+			for(int i=0; i<colliders.Length; i++) {
 				// Each 64-bit value is encoded as a varint. Negative values always take the full
 				// ten bytes.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(tmp[i], dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(colliders[i], dest);
 			}
 		}
 		
@@ -556,19 +556,18 @@ public sealed partial class RTTypeModel : TypeModel
 		// and 2.
 		if(enter!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			var tmp2 = enter;
-			switch(tmp2)
+			switch(enter)
 			{
 				case UnityEngine.ParticleSystemOverlapAction.Ignore:
 					// These numbers form the stored format and must stay fixed. Renumbering them
 					// would change how previously saved data is read.
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Kill:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Callback:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				// A value outside the three known actions throws rather than writing a number the
 				// reader could not map back.
@@ -582,17 +581,16 @@ public sealed partial class RTTypeModel : TypeModel
 		// Same default-omission and numbering as enter, under field 4.
 		if(exit!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			var tmp2 = exit;
-			switch(tmp2)
+			switch(exit)
 			{
 				case UnityEngine.ParticleSystemOverlapAction.Ignore:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Kill:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Callback:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, exit);
@@ -604,17 +602,16 @@ public sealed partial class RTTypeModel : TypeModel
 		// Same default-omission and numbering as enter, under field 5.
 		if(inside!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			var tmp2 = inside;
-			switch(tmp2)
+			switch(inside)
 			{
 				case UnityEngine.ParticleSystemOverlapAction.Ignore:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Kill:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Callback:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, inside);
@@ -626,17 +623,16 @@ public sealed partial class RTTypeModel : TypeModel
 		// Same default-omission and numbering as enter, under field 6.
 		if(outside!=UnityEngine.ParticleSystemOverlapAction.Ignore) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			var tmp2 = outside;
-			switch(tmp2)
+			switch(outside)
 			{
 				case UnityEngine.ParticleSystemOverlapAction.Ignore:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Kill:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case UnityEngine.ParticleSystemOverlapAction.Callback:
-					global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, outside);
@@ -669,10 +665,10 @@ public sealed partial class RTTypeModel : TypeModel
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
 					long[] colliders = value.colliders;
 					List<long> list = new List<long>();
-					int arraySize = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do { list.Add(source.ReadInt64()); }
-					while (source.TryReadFieldHeader(arraySize));
-					arraySize = colliders == null ? 0 : colliders.Length;
+					while (source.TryReadFieldHeader(fieldNumber));
+					int arraySize = colliders == null ? 0 : colliders.Length;
 					long[] array = new long[arraySize + list.Count];
 					if (arraySize != 0) { colliders.CopyTo(array, 0); }
 					list.CopyTo(array, arraySize);
@@ -680,8 +676,7 @@ public sealed partial class RTTypeModel : TypeModel
 					break;
 				case 2:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
-					bool flag = source.ReadBoolean();
-					value.enabled = flag;
+					value.enabled = source.ReadBoolean();
 					break;
 				case 3:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
@@ -701,8 +696,7 @@ public sealed partial class RTTypeModel : TypeModel
 					break;
 				case 7:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
-					float num0 = source.ReadSingle();
-					value.radiusScale = num0;
+					value.radiusScale = source.ReadSingle();
 					break;
 				default:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule()); ProtoReader.NoteObject(value, source); }
