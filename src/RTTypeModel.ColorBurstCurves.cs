@@ -18,7 +18,7 @@ case 1:
 // The target object is created lazily on the first field and registered with NoteObject before its
 // members are read, so that reference-tracked children pointing back to it resolve to this
 // instance.
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorOverLifetimeModule persistentColorOverLifetimeModule = new PersistentColorOverLifetimeModule();
 ProtoReader.NoteObject(persistentColorOverLifetimeModule, source);
@@ -28,7 +28,7 @@ value = persistentColorOverLifetimeModule;
 // a gradient shared by several modules come back as one instance, so this key must match the one
 // used in Write.
 PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(value.color, source, 257, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-if ((object)persistentMinMaxGradient != null)
+if (persistentMinMaxGradient != null)
 {
 value.color = persistentMinMaxGradient;
 }
@@ -36,7 +36,7 @@ continue;
 }
 case 2:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorOverLifetimeModule persistentColorOverLifetimeModule2 = new PersistentColorOverLifetimeModule();
 ProtoReader.NoteObject(persistentColorOverLifetimeModule2, source);
@@ -47,7 +47,7 @@ value.enabled = flag;
 continue;
 }
 }
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorOverLifetimeModule persistentColorOverLifetimeModule3 = new PersistentColorOverLifetimeModule();
 ProtoReader.NoteObject(persistentColorOverLifetimeModule3, source);
@@ -56,7 +56,7 @@ value = persistentColorOverLifetimeModule3;
 source.SkipField();
 }
 // An empty message still yields a new default instance rather than null.
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorOverLifetimeModule persistentColorOverLifetimeModule4 = new PersistentColorOverLifetimeModule();
 ProtoReader.NoteObject(persistentColorOverLifetimeModule4, source);
@@ -67,12 +67,12 @@ return value;
 
 private static void Write(PersistentColorOverLifetimeModule value, ProtoWriter dest){
 // Only the exact type is accepted; a subclass would lose its extra fields, so it is rejected here.
-if ((object)value.GetType() != typeof(PersistentColorOverLifetimeModule))
+if (value.GetType() != typeof(PersistentColorOverLifetimeModule))
 {
 TypeModel.ThrowUnexpectedSubtype(typeof(PersistentColorOverLifetimeModule), value.GetType());
 }
 PersistentMinMaxGradient persistentMinMaxGradient = value.color;
-if ((object)persistentMinMaxGradient != null)
+if (persistentMinMaxGradient != null)
 {
 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 BclHelpers.WriteNetObject(persistentMinMaxGradient, dest, 257, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
@@ -95,14 +95,14 @@ switch(num)
 {
 case 1:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorBySpeedModule persistentColorBySpeedModule = new PersistentColorBySpeedModule();
 ProtoReader.NoteObject(persistentColorBySpeedModule, source);
 value = persistentColorBySpeedModule;
 }
 PersistentMinMaxGradient persistentMinMaxGradient = (PersistentMinMaxGradient)BclHelpers.ReadNetObject(value.color, source, 257, typeof(PersistentMinMaxGradient), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
-if ((object)persistentMinMaxGradient != null)
+if (persistentMinMaxGradient != null)
 {
 value.color = persistentMinMaxGradient;
 }
@@ -110,7 +110,7 @@ continue;
 }
 case 2:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorBySpeedModule persistentColorBySpeedModule2 = new PersistentColorBySpeedModule();
 ProtoReader.NoteObject(persistentColorBySpeedModule2, source);
@@ -122,7 +122,7 @@ continue;
 }
 case 3:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorBySpeedModule persistentColorBySpeedModule3 = new PersistentColorBySpeedModule();
 ProtoReader.NoteObject(persistentColorBySpeedModule3, source);
@@ -134,11 +134,11 @@ Vector2 range = value.range;
 SubItemToken token = ProtoReader.StartSubItem(source);
 Vector2 obj = Read(range, source);
 ProtoReader.EndSubItem(token, source);
-Vector2 range2 = (value.range = obj);
+value.range = obj;
 continue;
 }
 }
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorBySpeedModule persistentColorBySpeedModule4 = new PersistentColorBySpeedModule();
 ProtoReader.NoteObject(persistentColorBySpeedModule4, source);
@@ -146,7 +146,7 @@ value = persistentColorBySpeedModule4;
 }
 source.SkipField();
 }
-if ((object)value == null)
+if (value == null)
 {
 PersistentColorBySpeedModule persistentColorBySpeedModule5 = new PersistentColorBySpeedModule();
 ProtoReader.NoteObject(persistentColorBySpeedModule5, source);
@@ -156,12 +156,12 @@ return value;
 }
 
 private static void Write(PersistentColorBySpeedModule value, ProtoWriter dest){
-if ((object)value.GetType() != typeof(PersistentColorBySpeedModule))
+if (value.GetType() != typeof(PersistentColorBySpeedModule))
 {
 TypeModel.ThrowUnexpectedSubtype(typeof(PersistentColorBySpeedModule), value.GetType());
 }
 PersistentMinMaxGradient persistentMinMaxGradient = value.color;
-if ((object)persistentMinMaxGradient != null)
+if (persistentMinMaxGradient != null)
 {
 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 BclHelpers.WriteNetObject(persistentMinMaxGradient, dest, 257, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
@@ -189,7 +189,7 @@ switch(num)
 {
 case 1:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentBurst persistentBurst = new PersistentBurst();
 ProtoReader.NoteObject(persistentBurst, source);
@@ -201,7 +201,7 @@ continue;
 }
 case 2:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentBurst persistentBurst2 = new PersistentBurst();
 ProtoReader.NoteObject(persistentBurst2, source);
@@ -215,7 +215,7 @@ continue;
 }
 case 3:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentBurst persistentBurst3 = new PersistentBurst();
 ProtoReader.NoteObject(persistentBurst3, source);
@@ -227,7 +227,7 @@ continue;
 }
 case 4:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentBurst persistentBurst4 = new PersistentBurst();
 ProtoReader.NoteObject(persistentBurst4, source);
@@ -239,7 +239,7 @@ continue;
 }
 case 5:
 {
-if ((object)value == null)
+if (value == null)
 {
 PersistentBurst persistentBurst5 = new PersistentBurst();
 ProtoReader.NoteObject(persistentBurst5, source);
@@ -250,7 +250,7 @@ value.time = num4;
 continue;
 }
 }
-if ((object)value == null)
+if (value == null)
 {
 PersistentBurst persistentBurst6 = new PersistentBurst();
 ProtoReader.NoteObject(persistentBurst6, source);
@@ -258,7 +258,7 @@ value = persistentBurst6;
 }
 source.SkipField();
 }
-if ((object)value == null)
+if (value == null)
 {
 PersistentBurst persistentBurst7 = new PersistentBurst();
 ProtoReader.NoteObject(persistentBurst7, source);
@@ -268,7 +268,7 @@ return value;
 }
 
 private static void Write(PersistentBurst value, ProtoWriter dest){
-if ((object)value.GetType() != typeof(PersistentBurst))
+if (value.GetType() != typeof(PersistentBurst))
 {
 TypeModel.ThrowUnexpectedSubtype(typeof(PersistentBurst), value.GetType());
 }
@@ -321,13 +321,13 @@ switch(num)
 {
 case 1:
 {
-if ((object)value == null)
+if (value == null)
 {
 PrimitiveContract<PersistentAnimationCurve[]> primitiveContract = new PrimitiveContract<PersistentAnimationCurve[]>();
 ProtoReader.NoteObject(primitiveContract, source);
 value = primitiveContract;
 }
-PersistentAnimationCurve[] persistentAnimationCurve = value.Value;
+PersistentAnimationCurve[] oldCurves = value.Value;
 PersistentAnimationCurve[] array;
 List<PersistentAnimationCurve> list = new List<PersistentAnimationCurve>();
 int fieldNumber = source.FieldNumber;
@@ -335,37 +335,24 @@ int fieldNumber = source.FieldNumber;
 // header with a different number, which the outer loop then handles.
 do
 {
-List<PersistentAnimationCurve> list2 = list;
 SubItemToken token = ProtoReader.StartSubItem(source);
 // Each curve is read through the PersistentData overload and cast, so the stream must hold a
 // PersistentAnimationCurve at this position or the cast throws.
 PersistentAnimationCurve item = (PersistentAnimationCurve)Read((PersistentData)null, source);
 ProtoReader.EndSubItem(token, source);
-list2.Add(item);
+list.Add(item);
 }
 while (source.TryReadFieldHeader(fieldNumber));
-PersistentAnimationCurve[] obj = persistentAnimationCurve;
-int num3;
-if (persistentAnimationCurve == null)
-{
-num3 = 0;
-}
-else
-{
-PersistentAnimationCurve[] array2 = obj;
-num3 = array2.Length;
-}
-// fieldNumber is reused here as the count of already-held items, which is the offset at which the
-// new items are copied.
-fieldNumber = num3;
+// The count of already-held items is the offset at which the new items are copied.
+int oldLength = oldCurves == null ? 0 : oldCurves.Length;
 // Size is old length plus new count; with no prior array the old length is 0 and the result holds
 // only the newly read curves.
-array = new PersistentAnimationCurve[num3 + list.Count];
-if (fieldNumber != 0)
+array = new PersistentAnimationCurve[oldLength + list.Count];
+if (oldLength != 0)
 {
-persistentAnimationCurve.CopyTo(array, 0);
+oldCurves.CopyTo(array, 0);
 }
-list.CopyTo(array, fieldNumber);
+list.CopyTo(array, oldLength);
 PersistentAnimationCurve[] value2 = array;
 if (value2 != null)
 {
@@ -374,7 +361,7 @@ value.Value = value2;
 continue;
 }
 }
-if ((object)value == null)
+if (value == null)
 {
 PrimitiveContract<PersistentAnimationCurve[]> primitiveContract2 = new PrimitiveContract<PersistentAnimationCurve[]>();
 ProtoReader.NoteObject(primitiveContract2, source);
@@ -382,7 +369,7 @@ value = primitiveContract2;
 }
 source.SkipField();
 }
-if ((object)value == null)
+if (value == null)
 {
 PrimitiveContract<PersistentAnimationCurve[]> primitiveContract3 = new PrimitiveContract<PersistentAnimationCurve[]>();
 ProtoReader.NoteObject(primitiveContract3, source);
@@ -392,7 +379,7 @@ return value;
 }
 
 private static void Write(PrimitiveContract<PersistentAnimationCurve[]> value, ProtoWriter dest){
-if ((object)value.GetType() != typeof(PrimitiveContract<PersistentAnimationCurve[]>))
+if (value.GetType() != typeof(PrimitiveContract<PersistentAnimationCurve[]>))
 {
 TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<PersistentAnimationCurve[]>), value.GetType());
 }
@@ -406,7 +393,7 @@ PersistentAnimationCurve[] array = value2;
 // null, b] reads back as [a, b].
 foreach (PersistentAnimationCurve persistentAnimationCurve in array)
 {
-if ((object)persistentAnimationCurve != null)
+if (persistentAnimationCurve != null)
 {
 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 SubItemToken token = ProtoWriter.StartSubItem(persistentAnimationCurve, dest);
