@@ -13,172 +13,172 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		ProtoBuf.SubItemToken subItemToken;
 		if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentAnimationCurve)
 		{
-			subItemToken = StartSubItem((int)1, value, dest);
+			subItemToken = StartSubItem(1, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentAnimationCurve)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem)
 		{
-			subItemToken = StartSubItem((int)71, value, dest);
+			subItemToken = StartSubItem(71, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin)
 		{
-			subItemToken = StartSubItem((int)191, value, dest);
+			subItemToken = StartSubItem(191, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentGUISkin)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour)
 		{
-			subItemToken = StartSubItem((int)192, value, dest);
+			subItemToken = StartSubItem(192, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentStateMachineBehaviour)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest)
 		{
-			subItemToken = StartSubItem((int)193, value, dest);
+			subItemToken = StartSubItem(193, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundleManifest)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle)
 		{
-			subItemToken = StartSubItem((int)194, value, dest);
+			subItemToken = StartSubItem(194, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentAssetBundle)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule)
 		{
-			subItemToken = StartSubItem((int)195, value, dest);
+			subItemToken = StartSubItem(195, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule)
 		{
-			subItemToken = StartSubItem((int)196, value, dest);
+			subItemToken = StartSubItem(196, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule)
 		{
-			subItemToken = StartSubItem((int)197, value, dest);
+			subItemToken = StartSubItem(197, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle)
 		{
-			subItemToken = StartSubItem((int)199, value, dest);
+			subItemToken = StartSubItem(199, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule)
 		{
-			subItemToken = StartSubItem((int)200, value, dest);
+			subItemToken = StartSubItem(200, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule)
 		{
-			subItemToken = StartSubItem((int)201, value, dest);
+			subItemToken = StartSubItem(201, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule)
 		{
-			subItemToken = StartSubItem((int)202, value, dest);
+			subItemToken = StartSubItem(202, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule)
 		{
-			subItemToken = StartSubItem((int)203, value, dest);
+			subItemToken = StartSubItem(203, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule)
 		{
-			subItemToken = StartSubItem((int)204, value, dest);
+			subItemToken = StartSubItem(204, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule)
 		{
-			subItemToken = StartSubItem((int)205, value, dest);
+			subItemToken = StartSubItem(205, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule)
 		{
-			subItemToken = StartSubItem((int)206, value, dest);
+			subItemToken = StartSubItem(206, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentShapeModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule)
 		{
-			subItemToken = StartSubItem((int)207, value, dest);
+			subItemToken = StartSubItem(207, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationOverLifetimeModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule)
 		{
-			subItemToken = StartSubItem((int)208, value, dest);
+			subItemToken = StartSubItem(208, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule)
 		{
-			subItemToken = StartSubItem((int)210, value, dest);
+			subItemToken = StartSubItem(210, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxGradient)
 		{
-			subItemToken = StartSubItem((int)211, value, dest);
+			subItemToken = StartSubItem(211, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxGradient)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)
 		{
-			subItemToken = StartSubItem((int)212, value, dest);
+			subItemToken = StartSubItem(212, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule)
 		{
-			subItemToken = StartSubItem((int)213, value, dest);
+			subItemToken = StartSubItem(213, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentMainModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule)
 		{
-			subItemToken = StartSubItem((int)214, value, dest);
+			subItemToken = StartSubItem(214, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)
 		{
-			subItemToken = StartSubItem((int)215, value, dest);
+			subItemToken = StartSubItem(215, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)
 		{
-			subItemToken = StartSubItem((int)217, value, dest);
+			subItemToken = StartSubItem(217, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient)
 		{
-			subItemToken = StartSubItem((int)218, value, dest);
+			subItemToken = StartSubItem(218, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule)
 		{
-			subItemToken = StartSubItem((int)219, value, dest);
+			subItemToken = StartSubItem(219, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentForceOverLifetimeModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule)
 		{
-			subItemToken = StartSubItem((int)220, value, dest);
+			subItemToken = StartSubItem(220, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentExternalForcesModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams)
 		{
-			subItemToken = StartSubItem((int)221, value, dest);
+			subItemToken = StartSubItem(221, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentCustomDataModule)
 		{
-			subItemToken = StartSubItem((int)222, value, dest);
+			subItemToken = StartSubItem(222, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentCustomDataModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule)
 		{
-			subItemToken = StartSubItem((int)223, value, dest);
+			subItemToken = StartSubItem(223, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentColorOverLifetimeModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule)
 		{
-			subItemToken = StartSubItem((int)224, value, dest);
+			subItemToken = StartSubItem(224, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentColorBySpeedModule)value, dest);
 		}
 		else if (value is Battlehub.RTSaveLoad.PersistentObjects.PersistentBurst)
 		{
-			subItemToken = StartSubItem((int)225, value, dest);
+			subItemToken = StartSubItem(225, value, dest);
 			Write((Battlehub.RTSaveLoad.PersistentObjects.PersistentBurst)value, dest);
 		}
 		else
@@ -832,9 +832,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(UnityEngine.Vector2 value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.x, dest);
-		ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.y, dest);
 	}
 
@@ -861,11 +861,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
 	private static void Write(UnityEngine.Vector3 value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.x, dest);
-		ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.y, dest);
-		ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.z, dest);
 	}
 
@@ -895,13 +895,13 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
 	private static void Write(UnityEngine.Color value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.r, dest);
-		ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.g, dest);
-		ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.b, dest);
-		ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.a, dest);
 	}
 
@@ -934,13 +934,13 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
 	private static void Write(UnityEngine.Color32 value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoWriter.WriteByte(value.r, dest);
-		ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoWriter.WriteByte(value.g, dest);
-		ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoWriter.WriteByte(value.b, dest);
-		ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
+		ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoWriter.WriteByte(value.a, dest);
 	}
 
@@ -973,9 +973,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
 	private static void Write(UnityEngine.GradientAlphaKey value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.alpha, dest);
-		ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.time, dest);
 	}
 
@@ -1002,11 +1002,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
 	private static void Write(UnityEngine.GradientColorKey value, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, dest);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 		ProtoBuf.SubItemToken subItemToken = ProtoWriter.StartSubItem(null, dest);
 		Write(value.color, dest);
 		ProtoWriter.EndSubItem(subItemToken, dest);
-		ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Fixed32, dest);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value.time, dest);
 	}
 

@@ -32,7 +32,7 @@ public class RTTypeModelTests
 
     private class DerivedTriggerModule : PersistentTriggerModule { }
 
-    // Jobs
+    // Each saved type loads back
 
     [Fact]
     public void AnswersForTheTypesOfItsTableOnly()
@@ -237,7 +237,7 @@ public class RTTypeModelTests
         Assert.Equal(1u, loaded.mode);
     }
 
-    // Rules the jobs rest on
+    // Loading into existing objects, unknown fields and errors
 
     [Fact]
     public void LoadingIntoAnExistingObjectKeepsAbsentMembersAndReplacesSavedOnes()
