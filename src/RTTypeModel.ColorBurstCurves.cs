@@ -132,9 +132,9 @@ value = persistentColorBySpeedModule3;
 // from the stream keep their present values.
 Vector2 range = value.range;
 SubItemToken token = ProtoReader.StartSubItem(source);
-Vector2 obj = Read(range, source);
+Vector2 loaded = Read(range, source);
 ProtoReader.EndSubItem(token, source);
-value.range = obj;
+value.range = loaded;
 continue;
 }
 }

@@ -412,7 +412,6 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		while ((num = source.ReadFieldHeader()) > 0) 
 		{
 			ProtoBuf.SubItemToken subItemToken;
-			UnityEngine.Vector3 vector3;
 			switch (num)
 			{
 				case 1:
@@ -422,16 +421,14 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					break;
 				case 2:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
-					UnityEngine.Vector3 vector30 = value.angularVelocity3D;
 					// The sub-message is bounded by its length prefix. EndSubItem must run after
 					// Read so the reader returns to the parent message at the right position.
 					subItemToken = ProtoReader.StartSubItem(source);
 					// The current vector is passed in, so components missing from the nested
 					// message keep their present values.
-					UnityEngine.Vector3 vector31 = Read(vector30, source);
+					UnityEngine.Vector3 angularVelocity3D = Read(value.angularVelocity3D, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					vector3 = vector31;
-					value.angularVelocity3D = vector3;
+					value.angularVelocity3D = angularVelocity3D;
 					break;
 				case 3:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
@@ -440,21 +437,17 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					break;
 				case 4:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
-					UnityEngine.Vector3 vector32 = value.axisOfRotation;
 					subItemToken = ProtoReader.StartSubItem(source);
-					UnityEngine.Vector3 vector33 = Read(vector32, source);
+					UnityEngine.Vector3 axisOfRotation = Read(value.axisOfRotation, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					vector3 = vector33;
-					value.axisOfRotation = vector3;
+					value.axisOfRotation = axisOfRotation;
 					break;
 				case 5:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
-					UnityEngine.Vector3 vector34 = value.position;
 					subItemToken = ProtoReader.StartSubItem(source);
-					UnityEngine.Vector3 vector35 = Read(vector34, source);
+					UnityEngine.Vector3 position = Read(value.position, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					vector3 = vector35;
-					value.position = vector3;
+					value.position = position;
 					break;
 				case 6:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
@@ -468,23 +461,19 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					break;
 				case 8:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
-					UnityEngine.Vector3 vector36 = value.rotation3D;
 					subItemToken = ProtoReader.StartSubItem(source);
-					UnityEngine.Vector3 vector37 = Read(vector36, source);
+					UnityEngine.Vector3 rotation3D = Read(value.rotation3D, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					vector3 = vector37;
-					value.rotation3D = vector3;
+					value.rotation3D = rotation3D;
 					break;
 				case 9:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
-					UnityEngine.Color32 color320 = value.startColor;
 					subItemToken = ProtoReader.StartSubItem(source);
 					// The existing colour is merged the same way, so channels absent from the
 					// stream are left as they were.
-					UnityEngine.Color32 color321 = Read(color320, source);
+					UnityEngine.Color32 startColor = Read(value.startColor, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					UnityEngine.Color32 color322 = color321;
-					value.startColor = color322;
+					value.startColor = startColor;
 					break;
 				case 10:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
@@ -498,21 +487,17 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					break;
 				case 12:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
-					UnityEngine.Vector3 vector38 = value.startSize3D;
 					subItemToken = ProtoReader.StartSubItem(source);
-					UnityEngine.Vector3 vector39 = Read(vector38, source);
+					UnityEngine.Vector3 startSize3D = Read(value.startSize3D, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					vector3 = vector39;
-					value.startSize3D = vector3;
+					value.startSize3D = startSize3D;
 					break;
 				case 13:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
-					UnityEngine.Vector3 vector310 = value.velocity;
 					subItemToken = ProtoReader.StartSubItem(source);
-					UnityEngine.Vector3 vector311 = Read(vector310, source);
+					UnityEngine.Vector3 velocity = Read(value.velocity, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					vector3 = vector311;
-					value.velocity = vector3;
+					value.velocity = velocity;
 					break;
 				default:
 					if (value == null) { value = (new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentEmitParams()); ProtoReader.NoteObject(value, source); }
