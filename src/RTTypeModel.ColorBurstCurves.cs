@@ -343,7 +343,6 @@ ProtoReader.EndSubItem(token, source);
 list.Add(item);
 }
 while (source.TryReadFieldHeader(fieldNumber));
-// The count of already-held items is the offset at which the new items are copied.
 int oldLength = oldCurves == null ? 0 : oldCurves.Length;
 // Size is old length plus new count; with no prior array the old length is 0 and the result holds
 // only the newly read curves.
